@@ -118,7 +118,7 @@ namespace Android.Runtime {
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature)
 		{
-			return JavaWorld.GetMethodId ((JavaClass) JavaWorld.Get (kls)!, name, signature, false);
+			return JavaWorld.GetMethodId ((JavaClass) JavaWorld.Get (kls)!, name, signature);
 		}
 
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod)

@@ -58,15 +58,11 @@ namespace Java.Interop.StandIn {
 	}
 
 	internal sealed class JavaMethod {
-		public readonly string Name;
-		public readonly string Signature;
 		public readonly bool IsStatic;
 		public readonly JavaBody Body;
 
-		public JavaMethod (string name, string signature, bool isStatic, JavaBody body)
+		public JavaMethod (bool isStatic, JavaBody body)
 		{
-			Name = name;
-			Signature = signature;
 			IsStatic = isStatic;
 			Body = body;
 		}
@@ -110,13 +106,13 @@ namespace Java.Interop.StandIn {
 
 		public JavaClass Method (string name, string signature, JavaBody body)
 		{
-			methods [name + signature] = new JavaMethod (name, signature, false, body);
+			methods [name + signature] = new JavaMethod (false, body);
 			return this;
 		}
 
 		public JavaClass Static (string name, string signature, JavaBody body)
 		{
-			methods [name + signature] = new JavaMethod (name, signature, true, body);
+			methods [name + signature] = new JavaMethod (true, body);
 			return this;
 		}
 
@@ -177,8 +173,7 @@ namespace Java.Interop.StandIn {
 			Define ("java/lang/String", obj)
 				.Method ("toString", "()Ljava/lang/String;", (self, a) => self);
 			Define ("java/lang/Enum", obj)
-				.Method ("toString", "()Ljava/lang/String;", (self, a) => new JavaString (((JavaEnumConstant) self!).Name))
-				.Method ("name", "()Ljava/lang/String;", (self, a) => new JavaString (((JavaEnumConstant) self!).Name));
+				.Method ("toString", "()Ljava/lang/String;", (self, a) => new JavaString (((JavaEnumConstant) self!).Name));
 			Define ("java/util/ArrayList", obj, Define ("java/util/List", null));
 
 			var context = Define ("android/content/Context", obj);
@@ -251,10 +246,10 @@ namespace Java.Interop.StandIn {
 			references.TryRemove (handle, out _);
 		}
 
-		public static IntPtr GetMethodId (JavaClass @class, string name, string signature, bool isStatic)
+		public static IntPtr GetMethodId (JavaClass @class, string name, string signature)
 		{
 			var m = @class.FindMethod (name, signature);
-			if (m == null || m.IsStatic != isStatic)
+			if (m == null || m.IsStatic)
 				throw Error ("java.lang.NoSuchMethodError", @class.DottedName + "." + name + signature);
 			return methodKeys.GetOrAdd (name + signature, key => {
 				var id = (IntPtr) Interlocked.Increment (ref nextMethodId);
