@@ -136,6 +136,12 @@ namespace Java.Interop {
 	public static class TypeManager {
 		static readonly Dictionary<string, List<Converter<string, Type>>> packages = new Dictionary<string, List<Converter<string, Type>>> ();
 		static readonly HashSet<Assembly> registered = new HashSet<Assembly> ();
+		static volatile bool assembliesLoaded = true;
+
+		static TypeManager ()
+		{
+			AppDomain.CurrentDomain.AssemblyLoad += (sender, e) => assembliesLoaded = true;
+		}
 
 		public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups)
 		{
@@ -163,12 +169,16 @@ namespace Java.Interop {
 		{
 			List<Converter<string, Type>>? lookups;
 			lock (packages) {
-				foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies ()) {
-					if (!registered.Add (assembly))
-						continue;
-					assembly.GetType ("Java.Interop.__TypeRegistrations")
-						?.GetMethod ("RegisterPackages", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
-						?.Invoke (null, null);
+				// Only when an assembly has loaded since the last look, not on every lookup.
+				if (assembliesLoaded) {
+					assembliesLoaded = false;
+					foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies ()) {
+						if (!registered.Add (assembly))
+							continue;
+						assembly.GetType ("Java.Interop.__TypeRegistrations")
+							?.GetMethod ("RegisterPackages", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
+							?.Invoke (null, null);
+					}
 				}
 				int slash = javaType.LastIndexOf ('/');
 				if (slash < 0 || !packages.TryGetValue (javaType.Substring (0, slash), out lookups))
