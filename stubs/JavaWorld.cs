@@ -262,8 +262,9 @@ namespace Java.Interop.StandIn {
 		{
 			var key = methodIds [methodId];
 			int paren = key.IndexOf ('(');
+			var signature = key.Substring (paren);
 			var target = Get (self) ?? throw Error ("java.lang.NullPointerException", "call on a null object");
-			return Invoke (target, key.Substring (0, paren), key.Substring (paren), ReadArguments (key.Substring (paren), args));
+			return Invoke (target, key.Substring (0, paren), signature, ReadArguments (signature, args));
 		}
 
 		// Calls the method of that name and signature on the object's own class.
