@@ -268,8 +268,10 @@ namespace Java.Interop.StandIn {
 		}
 
 		// Calls the method of that name and signature on the object's own class.
-		public static object? Invoke (JavaObject self, string name, string signature, params object?[] args)
+		public static object? Invoke (JavaObject? self, string name, string signature, params object?[] args)
 		{
+			if (self == null)
+				throw Error ("java.lang.NullPointerException", name);
 			var m = self.Class.FindMethod (name, signature);
 			if (m == null || m.IsStatic)
 				throw Error ("java.lang.NoSuchMethodError", self.Class.DottedName + "." + name + signature);

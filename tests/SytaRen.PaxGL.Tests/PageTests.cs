@@ -121,12 +121,14 @@ namespace SytaRen.PaxGL.Tests {
 		}
 
 		[Fact]
-		public void Render_WidthZeroFailsWithIllegalArgument ()
+		public void Render_WidthZeroAndANullUnitFailAsJavaExceptions ()
 		{
 			var page = Service.CreatePage ();
 			page.AddLine ().AddUnit ("a", 24);
 			var e = Assert.Throws<Java.Lang.IllegalArgumentException> (() => page.ToBitmap (0));
 			Assert.Equal ("width and height must be > 0", e.Message);
+			page.AddLine ().AddUnit ((IPageLineUnit) null);
+			Assert.StartsWith ("java.lang.NullPointerException", Assert.Throws<Java.Lang.Throwable> (() => page.ToBitmap (384)).Message);
 		}
 
 		[Fact]
