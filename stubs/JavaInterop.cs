@@ -92,8 +92,7 @@ namespace Java.Interop {
 			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			{
 				var (name, signature) = Split (encodedMember);
-				var target = JavaWorld.Get (self.PeerReference.Handle) ?? throw JavaWorld.Error ("java.lang.NullPointerException", name);
-				var result = JavaWorld.Invoke (target, name, signature, JavaWorld.ReadArguments (signature, parameters));
+				var result = JavaWorld.Invoke (JavaWorld.Get (self.PeerReference.Handle), name, signature, JavaWorld.ReadArguments (signature, parameters));
 				return new JniObjectReference (JavaWorld.NewReference ((JavaObject?) result));
 			}
 		}

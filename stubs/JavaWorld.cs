@@ -263,8 +263,7 @@ namespace Java.Interop.StandIn {
 			var key = methodIds [methodId];
 			int paren = key.IndexOf ('(');
 			var signature = key.Substring (paren);
-			var target = Get (self) ?? throw Error ("java.lang.NullPointerException", "call on a null object");
-			return Invoke (target, key.Substring (0, paren), signature, ReadArguments (signature, args));
+			return Invoke (Get (self), key.Substring (0, paren), signature, ReadArguments (signature, args));
 		}
 
 		// Calls the method of that name and signature on the object's own class.
