@@ -10,7 +10,7 @@ namespace Com.Pax.GL.Page {
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override global::System.Type ThresholdType => _members.ManagedPeerType;
-		internal static new IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+		internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
 static readonly Android.Runtime.XAPeerMembers _members = new Android.Runtime.XAPeerMembers ("com/pax/gl/page/IPage$EAlign", typeof (PageEAlign));
 
 		[Register ("valueOf", "(Ljava/lang/String;)Lcom/pax/gl/page/IPage$EAlign;", "")]

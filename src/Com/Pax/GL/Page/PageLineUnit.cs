@@ -27,7 +27,7 @@ namespace Com.Pax.GL.Page {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static new global::Com.Pax.GL.Page.IPageLineUnit? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static global::Com.Pax.GL.Page.IPageLineUnit? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (handle, transfer);
 		}
