@@ -136,7 +136,7 @@ namespace Com.Pax.GL.Page
             get {
                 if (id_getLineSpaceAdjustment == IntPtr.Zero)
                     id_getLineSpaceAdjustment = JNIEnv.GetMethodID (class_ref, "getLineSpaceAdjustment", "()I");
-                    return JNIEnv.CallIntMethod (Handle, id_getLineSpaceAdjustment);
+                return JNIEnv.CallIntMethod (Handle, id_getLineSpaceAdjustment);
             }
             
         }
@@ -160,7 +160,7 @@ namespace Com.Pax.GL.Page
             get {
                 if (id_getLines == IntPtr.Zero)
                     id_getLines = JNIEnv.GetMethodID (class_ref, "getLines", "()Ljava/util/List;");
-                    return global::Android.Runtime.JavaList<global::Com.Pax.GL.Page.IPageLine>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getLines), JniHandleOwnership.TransferLocalRef);
+                return global::Android.Runtime.JavaList<global::Com.Pax.GL.Page.IPageLine>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getLines), JniHandleOwnership.TransferLocalRef);
             }
             
         }
@@ -200,7 +200,7 @@ namespace Com.Pax.GL.Page
             get {
                 if (id_getTypeFace == IntPtr.Zero)
                     id_getTypeFace = JNIEnv.GetMethodID (class_ref, "getTypeFace", "()Ljava/lang/String;");
-                    return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getTypeFace), JniHandleOwnership.TransferLocalRef);
+                return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getTypeFace), JniHandleOwnership.TransferLocalRef);
             }
             set {
                 if (id_setTypeFace_Ljava_lang_String_ == IntPtr.Zero)
@@ -248,7 +248,7 @@ namespace Com.Pax.GL.Page
             get {
                 if (id_getTypefaceObj == IntPtr.Zero)
                     id_getTypefaceObj = JNIEnv.GetMethodID (class_ref, "getTypefaceObj", "()Landroid/graphics/Typeface;");
-                    return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (JNIEnv.CallObjectMethod (Handle, id_getTypefaceObj), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (JNIEnv.CallObjectMethod (Handle, id_getTypefaceObj), JniHandleOwnership.TransferLocalRef);
             }
             set {
                 if (id_setTypefaceObj_Landroid_graphics_Typeface_ == IntPtr.Zero)

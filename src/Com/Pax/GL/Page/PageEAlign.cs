@@ -11,7 +11,7 @@ namespace Com.Pax.GL.Page {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override global::System.Type ThresholdType => _members.ManagedPeerType;
 		internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
-static readonly Android.Runtime.XAPeerMembers _members = new Android.Runtime.XAPeerMembers ("com/pax/gl/page/IPage$EAlign", typeof (PageEAlign));
+		static readonly Android.Runtime.XAPeerMembers _members = new Android.Runtime.XAPeerMembers ("com/pax/gl/page/IPage$EAlign", typeof (PageEAlign));
 
 		[Register ("valueOf", "(Ljava/lang/String;)Lcom/pax/gl/page/IPage$EAlign;", "")]
 		public static unsafe global::Com.Pax.GL.Page.PageEAlign? ValueOf (string? p0)
