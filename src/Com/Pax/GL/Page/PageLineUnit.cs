@@ -218,8 +218,7 @@ namespace Com.Pax.GL.Page {
 		{
 			global::Com.Pax.GL.Page.IPageLineUnit __this = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Pax.GL.Page.PageEAlign? p0 = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.PageEAlign> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Pax.GL.Page.IPageLineUnit? __ret = __this.SetAlign (p0);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.SetAlign (p0));
 		}
 #pragma warning restore 0169
 
@@ -230,8 +229,7 @@ namespace Com.Pax.GL.Page {
 				id_setAlign_Lcom_pax_gl_page_IPage_EAlign_ = JNIEnv.GetMethodID (class_ref, "setAlign", "(Lcom/pax/gl/page/IPage$EAlign;)Lcom/pax/gl/page/IPage$ILine$IUnit;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			var __rm = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (JNIEnv.CallObjectMethod  (Handle, id_setAlign_Lcom_pax_gl_page_IPage_EAlign_, __args), JniHandleOwnership.TransferLocalRef)!;
-			return __rm;
+			return global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (JNIEnv.CallObjectMethod  (Handle, id_setAlign_Lcom_pax_gl_page_IPage_EAlign_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate cb_setBitmap_Landroid_graphics_Bitmap_;
@@ -247,8 +245,7 @@ namespace Com.Pax.GL.Page {
 		{
 			global::Com.Pax.GL.Page.IPageLineUnit __this = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Android.Graphics.Bitmap? p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Pax.GL.Page.IPageLineUnit? __ret = __this.SetBitmap (p0);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.SetBitmap (p0));
 		}
 #pragma warning restore 0169
 
@@ -259,8 +256,7 @@ namespace Com.Pax.GL.Page {
 				id_setBitmap_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "setBitmap", "(Landroid/graphics/Bitmap;)Lcom/pax/gl/page/IPage$ILine$IUnit;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			var __rm = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (JNIEnv.CallObjectMethod  (Handle, id_setBitmap_Landroid_graphics_Bitmap_, __args), JniHandleOwnership.TransferLocalRef)!;
-			return __rm;
+			return global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (JNIEnv.CallObjectMethod  (Handle, id_setBitmap_Landroid_graphics_Bitmap_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate cb_setFontSize_I;
@@ -286,8 +282,7 @@ namespace Com.Pax.GL.Page {
 				id_setFontSize_I = JNIEnv.GetMethodID (class_ref, "setFontSize", "(I)Lcom/pax/gl/page/IPage$ILine$IUnit;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			var __rm = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (JNIEnv.CallObjectMethod  (Handle, id_setFontSize_I, __args), JniHandleOwnership.TransferLocalRef)!;
-			return __rm;
+			return global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (JNIEnv.CallObjectMethod  (Handle, id_setFontSize_I, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate cb_setText_Ljava_lang_String_;
@@ -303,8 +298,7 @@ namespace Com.Pax.GL.Page {
 		{
 			global::Com.Pax.GL.Page.IPageLineUnit __this = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Pax.GL.Page.IPageLineUnit? __ret = __this.SetText (p0);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.SetText (p0));
 		}
 #pragma warning restore 0169
 
@@ -316,9 +310,9 @@ namespace Com.Pax.GL.Page {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			var __rm = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (JNIEnv.CallObjectMethod  (Handle, id_setText_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::Com.Pax.GL.Page.IPageLineUnit __ret = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (JNIEnv.CallObjectMethod  (Handle, id_setText_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
 			JNIEnv.DeleteLocalRef (native_p0);
-			return __rm;
+			return __ret;
 		}
 
 		static Delegate cb_setTextStyle_I;
@@ -344,8 +338,7 @@ namespace Com.Pax.GL.Page {
 				id_setTextStyle_I = JNIEnv.GetMethodID (class_ref, "setTextStyle", "(I)Lcom/pax/gl/page/IPage$ILine$IUnit;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			var __rm = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (JNIEnv.CallObjectMethod  (Handle, id_setTextStyle_I, __args), JniHandleOwnership.TransferLocalRef)!;
-			return __rm;
+			return global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (JNIEnv.CallObjectMethod  (Handle, id_setTextStyle_I, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate cb_setWeight_F;
@@ -371,8 +364,7 @@ namespace Com.Pax.GL.Page {
 				id_setWeight_F = JNIEnv.GetMethodID (class_ref, "setWeight", "(F)Lcom/pax/gl/page/IPage$ILine$IUnit;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			var __rm = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (JNIEnv.CallObjectMethod  (Handle, id_setWeight_F, __args), JniHandleOwnership.TransferLocalRef)!;
-			return __rm;
+			return global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (JNIEnv.CallObjectMethod  (Handle, id_setWeight_F, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 	}

@@ -86,8 +86,7 @@ namespace Com.Pax.GL.Page
         {
             global::Com.Pax.GL.Page.PaxGLPage __this = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.PaxGLPage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Com.Pax.GL.Page.IPage page = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPage> (native_page, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PageToBitmap (page, pageWidth));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.PageToBitmap (page, pageWidth));
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.pax.gl.page']/class[@name='PaxGLPage']/method[@name='pageToBitmap' and count(parameter)=2 and parameter[1][@type='com.pax.gl.page.IPage'] and parameter[2][@type='int']]"

@@ -135,8 +135,7 @@ namespace Com.Pax.GL.Page {
 		{
 			global::Com.Pax.GL.Page.IPageLine __this = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Graphics.Bitmap p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddUnit (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.AddUnit (p0));
 		}
 
 		IntPtr id_addUnit_Landroid_graphics_Bitmap_;
@@ -146,8 +145,7 @@ namespace Com.Pax.GL.Page {
 				id_addUnit_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "addUnit", "(Landroid/graphics/Bitmap;)Lcom/pax/gl/page/IPage$ILine;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			global::Com.Pax.GL.Page.IPageLine __ret = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (JNIEnv.CallObjectMethod (Handle, id_addUnit_Landroid_graphics_Bitmap_, __args), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (JNIEnv.CallObjectMethod (Handle, id_addUnit_Landroid_graphics_Bitmap_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_addUnit_Landroid_graphics_Bitmap_Lcom_pax_gl_page_IPage_EAlign_;
@@ -163,8 +161,7 @@ namespace Com.Pax.GL.Page {
 			global::Com.Pax.GL.Page.IPageLine __this = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Graphics.Bitmap p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pax.GL.Page.PageEAlign p1 = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.PageEAlign> (native_p1, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddUnit (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.AddUnit (p0, p1));
 		}
 
 		IntPtr id_addUnit_Landroid_graphics_Bitmap_Lcom_pax_gl_page_IPage_EAlign_;
@@ -175,8 +172,7 @@ namespace Com.Pax.GL.Page {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			global::Com.Pax.GL.Page.IPageLine __ret = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (JNIEnv.CallObjectMethod (Handle, id_addUnit_Landroid_graphics_Bitmap_Lcom_pax_gl_page_IPage_EAlign_, __args), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (JNIEnv.CallObjectMethod (Handle, id_addUnit_Landroid_graphics_Bitmap_Lcom_pax_gl_page_IPage_EAlign_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_addUnit_Lcom_pax_gl_page_IPage_ILine_IUnit_;
@@ -191,8 +187,7 @@ namespace Com.Pax.GL.Page {
 		{
 			global::Com.Pax.GL.Page.IPageLine __this = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pax.GL.Page.IPageLineUnit p0 = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddUnit (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.AddUnit (p0));
 		}
 
 		IntPtr id_addUnit_Lcom_pax_gl_page_IPage_ILine_IUnit_;
@@ -202,8 +197,7 @@ namespace Com.Pax.GL.Page {
 				id_addUnit_Lcom_pax_gl_page_IPage_ILine_IUnit_ = JNIEnv.GetMethodID (class_ref, "addUnit", "(Lcom/pax/gl/page/IPage$ILine$IUnit;)Lcom/pax/gl/page/IPage$ILine;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			global::Com.Pax.GL.Page.IPageLine __ret = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (JNIEnv.CallObjectMethod (Handle, id_addUnit_Lcom_pax_gl_page_IPage_ILine_IUnit_, __args), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (JNIEnv.CallObjectMethod (Handle, id_addUnit_Lcom_pax_gl_page_IPage_ILine_IUnit_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_addUnit_I;
@@ -242,8 +236,7 @@ namespace Com.Pax.GL.Page {
 		{
 			global::Com.Pax.GL.Page.IPageLine __this = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddUnit (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.AddUnit (p0, p1));
 		}
 
 		IntPtr id_addUnit_Ljava_lang_String_I;
@@ -273,8 +266,7 @@ namespace Com.Pax.GL.Page {
 			global::Com.Pax.GL.Page.IPageLine __this = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pax.GL.Page.PageEAlign p2 = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.PageEAlign> (native_p2, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddUnit (p0, p1, p2));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.AddUnit (p0, p1, p2));
 		}
 
 		IntPtr id_addUnit_Ljava_lang_String_ILcom_pax_gl_page_IPage_EAlign_;
@@ -305,8 +297,7 @@ namespace Com.Pax.GL.Page {
 			global::Com.Pax.GL.Page.IPageLine __this = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pax.GL.Page.PageEAlign p2 = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.PageEAlign> (native_p2, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddUnit (p0, p1, p2, p3));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.AddUnit (p0, p1, p2, p3));
 		}
 
 		IntPtr id_addUnit_Ljava_lang_String_ILcom_pax_gl_page_IPage_EAlign_F;
@@ -338,8 +329,7 @@ namespace Com.Pax.GL.Page {
 			global::Com.Pax.GL.Page.IPageLine __this = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pax.GL.Page.PageEAlign p2 = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.PageEAlign> (native_p2, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddUnit (p0, p1, p2, p3));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.AddUnit (p0, p1, p2, p3));
 		}
 
 		IntPtr id_addUnit_Ljava_lang_String_ILcom_pax_gl_page_IPage_EAlign_I;
@@ -371,8 +361,7 @@ namespace Com.Pax.GL.Page {
 			global::Com.Pax.GL.Page.IPageLine __this = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Pax.GL.Page.PageEAlign p2 = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.PageEAlign> (native_p2, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddUnit (p0, p1, p2, p3, p4));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.AddUnit (p0, p1, p2, p3, p4));
 		}
 
 		IntPtr id_addUnit_Ljava_lang_String_ILcom_pax_gl_page_IPage_EAlign_IF;
@@ -404,8 +393,7 @@ namespace Com.Pax.GL.Page {
 		{
 			global::Com.Pax.GL.Page.IPageLine __this = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddUnit (p0, p1, p2));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.AddUnit (p0, p1, p2));
 		}
 
 		IntPtr id_addUnit_Ljava_lang_String_IF;
@@ -435,8 +423,7 @@ namespace Com.Pax.GL.Page {
 		{
 			global::Com.Pax.GL.Page.IPageLine __this = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddUnit (p0, p1, p2));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.AddUnit (p0, p1, p2));
 		}
 
 		IntPtr id_addUnit_Ljava_lang_String_II;
@@ -466,8 +453,7 @@ namespace Com.Pax.GL.Page {
 		{
 			global::Com.Pax.GL.Page.IPageLine __this = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddUnit (p0, p1, p2, p3));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.AddUnit (p0, p1, p2, p3));
 		}
 
 		IntPtr id_addUnit_Ljava_lang_String_IIF;
