@@ -254,7 +254,7 @@ namespace Com.Pax.GL.Page
                 if (id_setTypefaceObj_Landroid_graphics_Typeface_ == IntPtr.Zero)
                     id_setTypefaceObj_Landroid_graphics_Typeface_ = JNIEnv.GetMethodID (class_ref, "setTypefaceObj", "(Landroid/graphics/Typeface;)V");
                 JValue* __args = stackalloc JValue [1];
-                __args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+                __args [0] = new JValue (value == null ? IntPtr.Zero : value.Handle);
                 JNIEnv.CallVoidMethod (Handle, id_setTypefaceObj_Landroid_graphics_Typeface_, __args);
             }
         }

@@ -228,7 +228,7 @@ namespace Com.Pax.GL.Page {
 			if (id_setAlign_Lcom_pax_gl_page_IPage_EAlign_ == IntPtr.Zero)
 				id_setAlign_Lcom_pax_gl_page_IPage_EAlign_ = JNIEnv.GetMethodID (class_ref, "setAlign", "(Lcom/pax/gl/page/IPage$EAlign;)Lcom/pax/gl/page/IPage$ILine$IUnit;");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			return global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (JNIEnv.CallObjectMethod  (Handle, id_setAlign_Lcom_pax_gl_page_IPage_EAlign_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
@@ -255,7 +255,7 @@ namespace Com.Pax.GL.Page {
 			if (id_setBitmap_Landroid_graphics_Bitmap_ == IntPtr.Zero)
 				id_setBitmap_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "setBitmap", "(Landroid/graphics/Bitmap;)Lcom/pax/gl/page/IPage$ILine$IUnit;");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			return global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLineUnit> (JNIEnv.CallObjectMethod  (Handle, id_setBitmap_Landroid_graphics_Bitmap_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
@@ -382,12 +382,12 @@ namespace Com.Pax.GL.Page {
 	public abstract class PageLineUnit : Java.Lang.Object {
 		internal PageLineUnit () {}
 		[Register ("TEXT_STYLE_BOLD")]
-		public const int TextStyleBold = (int)1;
+		public const int TextStyleBold = 1;
 		[Register ("TEXT_STYLE_ITALIC")]
-		public const int TextStyleItalic = (int)4;
+		public const int TextStyleItalic = 4;
 		[Register ("TEXT_STYLE_NORMAL")]
-		public const int TextStyleNormal = (int)0;
+		public const int TextStyleNormal = 0;
 		[Register ("TEXT_STYLE_UNDERLINE")]
-		public const int TextStyleUnderline = (int)2;
+		public const int TextStyleUnderline = 2;
 	}
 }

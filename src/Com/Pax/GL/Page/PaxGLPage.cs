@@ -65,7 +65,7 @@ namespace Com.Pax.GL.Page
             const string __id = "getInstance.(Landroid/content/Context;)Lcom/pax/gl/page/PaxGLPage;";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+                __args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
                 var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
                 return global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.PaxGLPage> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {

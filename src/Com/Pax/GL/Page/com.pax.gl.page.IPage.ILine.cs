@@ -144,7 +144,7 @@ namespace Com.Pax.GL.Page {
 			if (id_addUnit_Landroid_graphics_Bitmap_ == IntPtr.Zero)
 				id_addUnit_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "addUnit", "(Landroid/graphics/Bitmap;)Lcom/pax/gl/page/IPage$ILine;");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			return global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (JNIEnv.CallObjectMethod (Handle, id_addUnit_Landroid_graphics_Bitmap_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -170,8 +170,8 @@ namespace Com.Pax.GL.Page {
 			if (id_addUnit_Landroid_graphics_Bitmap_Lcom_pax_gl_page_IPage_EAlign_ == IntPtr.Zero)
 				id_addUnit_Landroid_graphics_Bitmap_Lcom_pax_gl_page_IPage_EAlign_ = JNIEnv.GetMethodID (class_ref, "addUnit", "(Landroid/graphics/Bitmap;Lcom/pax/gl/page/IPage$EAlign;)Lcom/pax/gl/page/IPage$ILine;");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
 			return global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (JNIEnv.CallObjectMethod (Handle, id_addUnit_Landroid_graphics_Bitmap_Lcom_pax_gl_page_IPage_EAlign_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -278,7 +278,7 @@ namespace Com.Pax.GL.Page {
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
-			__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+			__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : p2.Handle);
 			global::Com.Pax.GL.Page.IPageLine __ret = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (JNIEnv.CallObjectMethod (Handle, id_addUnit_Ljava_lang_String_ILcom_pax_gl_page_IPage_EAlign_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
@@ -309,7 +309,7 @@ namespace Com.Pax.GL.Page {
 			JValue* __args = stackalloc JValue [4];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
-			__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+			__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : p2.Handle);
 			__args [3] = new JValue (p3);
 			global::Com.Pax.GL.Page.IPageLine __ret = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (JNIEnv.CallObjectMethod (Handle, id_addUnit_Ljava_lang_String_ILcom_pax_gl_page_IPage_EAlign_F, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -341,7 +341,7 @@ namespace Com.Pax.GL.Page {
 			JValue* __args = stackalloc JValue [4];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
-			__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+			__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : p2.Handle);
 			__args [3] = new JValue (p3);
 			global::Com.Pax.GL.Page.IPageLine __ret = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (JNIEnv.CallObjectMethod (Handle, id_addUnit_Ljava_lang_String_ILcom_pax_gl_page_IPage_EAlign_I, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -373,7 +373,7 @@ namespace Com.Pax.GL.Page {
 			JValue* __args = stackalloc JValue [5];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
-			__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+			__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : p2.Handle);
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (p4);
 			global::Com.Pax.GL.Page.IPageLine __ret = global::Java.Lang.Object.GetObject<global::Com.Pax.GL.Page.IPageLine> (JNIEnv.CallObjectMethod (Handle, id_addUnit_Ljava_lang_String_ILcom_pax_gl_page_IPage_EAlign_IF, __args), JniHandleOwnership.TransferLocalRef);
