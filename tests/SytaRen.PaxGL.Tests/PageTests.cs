@@ -47,8 +47,10 @@ namespace SytaRen.PaxGL.Tests {
 				.AddUnit ("h", 27, PageEAlign.Right, PageLineUnit.TextStyleBold, 5.5f);
 			Assert.Same (line, returned);
 			Assert.Equal (new [] {
-				("a", 20, "LEFT", 0, 1f), ("b", 21, "LEFT", 1, 1f), ("c", 22, "LEFT", 0, 2.5f), ("d", 23, "LEFT", 4, 3.5f),
-				("e", 24, "CENTER", 0, 1f), ("f", 25, "RIGHT", 2, 1f), ("g", 26, "CENTER", 0, 4.5f), ("h", 27, "RIGHT", 1, 5.5f),
+				("a", 20, "LEFT", PageLineUnit.TextStyleNormal, 1f), ("b", 21, "LEFT", PageLineUnit.TextStyleBold, 1f),
+				("c", 22, "LEFT", PageLineUnit.TextStyleNormal, 2.5f), ("d", 23, "LEFT", PageLineUnit.TextStyleItalic, 3.5f),
+				("e", 24, "CENTER", PageLineUnit.TextStyleNormal, 1f), ("f", 25, "RIGHT", PageLineUnit.TextStyleUnderline, 1f),
+				("g", 26, "CENTER", PageLineUnit.TextStyleNormal, 4.5f), ("h", 27, "RIGHT", PageLineUnit.TextStyleBold, 5.5f),
 			}, line.Units.Select (u => (u.Text, u.FontSize, u.Align.ToString (), u.TextStyle, u.Weight)));
 		}
 
@@ -71,7 +73,7 @@ namespace SytaRen.PaxGL.Tests {
 			var unit = page.CreateUnit ();
 			Assert.Same (unit, unit.SetText ("total").SetFontSize (18).SetAlign (PageEAlign.Right)
 					.SetTextStyle (PageLineUnit.TextStyleBold).SetWeight (2f).SetBitmap (bitmap));
-			Assert.Equal (("total", 18, "RIGHT", 1, 2f, bitmap), (unit.Text, unit.FontSize, unit.Align.ToString (), unit.TextStyle, unit.Weight, unit.Bitmap));
+			Assert.Equal (("total", 18, "RIGHT", PageLineUnit.TextStyleBold, 2f, bitmap), (unit.Text, unit.FontSize, unit.Align.ToString (), unit.TextStyle, unit.Weight, unit.Bitmap));
 			Assert.Empty (page.Lines);
 			var line = page.AddLine ();
 			Assert.Same (line, line.AddUnit (unit));
