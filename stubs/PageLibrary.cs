@@ -44,9 +44,9 @@ namespace Java.Interop.StandIn {
 			}
 		}
 
-		static PageObject P (JavaObject? self) => (PageObject) self!;
-		static LineObject L (JavaObject? self) => (LineObject) self!;
-		static UnitObject U (JavaObject? self) => (UnitObject) self!;
+		static PageObject AsPage (JavaObject? self) => (PageObject) self!;
+		static LineObject AsLine (JavaObject? self) => (LineObject) self!;
+		static UnitObject AsUnit (JavaObject? self) => (UnitObject) self!;
 
 		internal static void Define ()
 		{
@@ -57,45 +57,45 @@ namespace Java.Interop.StandIn {
 			var iUnit = JavaWorld.Define ("com/pax/gl/page/IPage$ILine$IUnit", null);
 
 			var unit = JavaWorld.Define ("com/pax/gl/page/StandInUnit", obj, iUnit)
-				.Method ("getAlign", "()" + EAlign, (s, a) => U (s).Align)
-				.Method ("getBitmap", "()" + JavaBitmap, (s, a) => U (s).Bitmap)
-				.Method ("getFontSize", "()I", (s, a) => U (s).FontSize)
-				.Method ("getText", "()Ljava/lang/String;", (s, a) => U (s).Text)
-				.Method ("getTextStyle", "()I", (s, a) => U (s).TextStyle)
-				.Method ("getWeight", "()F", (s, a) => U (s).Weight)
-				.Method ("setAlign", "(" + EAlign + ")" + Unit, (s, a) => { U (s).Align = (JavaObject?) a [0]; return s; })
-				.Method ("setBitmap", "(" + JavaBitmap + ")" + Unit, (s, a) => { U (s).Bitmap = (JavaObject?) a [0]; return s; })
-				.Method ("setFontSize", "(I)" + Unit, (s, a) => { U (s).FontSize = (int) a [0]!; return s; })
-				.Method ("setText", "(Ljava/lang/String;)" + Unit, (s, a) => { U (s).Text = (JavaObject?) a [0]; return s; })
-				.Method ("setTextStyle", "(I)" + Unit, (s, a) => { U (s).TextStyle = (int) a [0]!; return s; })
-				.Method ("setWeight", "(F)" + Unit, (s, a) => { U (s).Weight = (float) a [0]!; return s; });
+				.Method ("getAlign", "()" + EAlign, (s, a) => AsUnit (s).Align)
+				.Method ("getBitmap", "()" + JavaBitmap, (s, a) => AsUnit (s).Bitmap)
+				.Method ("getFontSize", "()I", (s, a) => AsUnit (s).FontSize)
+				.Method ("getText", "()Ljava/lang/String;", (s, a) => AsUnit (s).Text)
+				.Method ("getTextStyle", "()I", (s, a) => AsUnit (s).TextStyle)
+				.Method ("getWeight", "()F", (s, a) => AsUnit (s).Weight)
+				.Method ("setAlign", "(" + EAlign + ")" + Unit, (s, a) => { AsUnit (s).Align = (JavaObject?) a [0]; return s; })
+				.Method ("setBitmap", "(" + JavaBitmap + ")" + Unit, (s, a) => { AsUnit (s).Bitmap = (JavaObject?) a [0]; return s; })
+				.Method ("setFontSize", "(I)" + Unit, (s, a) => { AsUnit (s).FontSize = (int) a [0]!; return s; })
+				.Method ("setText", "(Ljava/lang/String;)" + Unit, (s, a) => { AsUnit (s).Text = (JavaObject?) a [0]; return s; })
+				.Method ("setTextStyle", "(I)" + Unit, (s, a) => { AsUnit (s).TextStyle = (int) a [0]!; return s; })
+				.Method ("setWeight", "(F)" + Unit, (s, a) => { AsUnit (s).Weight = (float) a [0]!; return s; });
 
 			var line = JavaWorld.Define ("com/pax/gl/page/StandInLine", obj, iLine)
-				.Method ("addUnit", "(" + Unit + ")" + Line, (s, a) => { L (s).Units.Add ((JavaObject?) a [0]); return s; })
-				.Method ("getUnits", "()Ljava/util/List;", (s, a) => new JavaList (L (s).Units))
-				.Method ("adjustTopSpace", "(I)" + Line, (s, a) => { L (s).TopSpace = (int) a [0]!; return s; })
-				.Method ("getTopSpaceAdjustment", "()I", (s, a) => L (s).TopSpace);
+				.Method ("addUnit", "(" + Unit + ")" + Line, (s, a) => { AsLine (s).Units.Add ((JavaObject?) a [0]); return s; })
+				.Method ("getUnits", "()Ljava/util/List;", (s, a) => new JavaList (AsLine (s).Units))
+				.Method ("adjustTopSpace", "(I)" + Line, (s, a) => { AsLine (s).TopSpace = (int) a [0]!; return s; })
+				.Method ("getTopSpaceAdjustment", "()I", (s, a) => AsLine (s).TopSpace);
 			foreach (var parameters in new [] { "()", "(I)", "(" + JavaBitmap + ")", "(" + JavaBitmap + EAlign + ")",
 					"(Ljava/lang/String;I)", "(Ljava/lang/String;II)", "(Ljava/lang/String;IF)", "(Ljava/lang/String;IIF)",
 					"(Ljava/lang/String;I" + EAlign + ")", "(Ljava/lang/String;I" + EAlign + "I)",
 					"(Ljava/lang/String;I" + EAlign + "F)", "(Ljava/lang/String;I" + EAlign + "IF)" }) {
 				var types = JavaMethod.ParameterTypes (parameters + "V");
 				line.Method ("addUnit", parameters + Line, (s, a) => {
-					L (s).Units.Add (NewUnit (unit, left, types, a));
+					AsLine (s).Units.Add (NewUnit (unit, left, types, a));
 					return s;
 				});
 			}
 
 			var page = JavaWorld.Define ("com/pax/gl/page/StandInPage", obj, iPage)
-				.Method ("addLine", "()" + Line, (s, a) => { var l = new LineObject (line); P (s).Lines.Add (l); return l; })
-				.Method ("getLines", "()Ljava/util/List;", (s, a) => new JavaList (P (s).Lines))
+				.Method ("addLine", "()" + Line, (s, a) => { var l = new LineObject (line); AsPage (s).Lines.Add (l); return l; })
+				.Method ("getLines", "()Ljava/util/List;", (s, a) => new JavaList (AsPage (s).Lines))
 				.Method ("createUnit", "()" + Unit, (s, a) => new UnitObject (unit, left))
-				.Method ("adjustLineSpace", "(I)V", (s, a) => { P (s).LineSpace = (int) a [0]!; return null; })
-				.Method ("getLineSpaceAdjustment", "()I", (s, a) => P (s).LineSpace)
-				.Method ("getTypeFace", "()Ljava/lang/String;", (s, a) => P (s).TypeFace)
-				.Method ("setTypeFace", "(Ljava/lang/String;)V", (s, a) => { P (s).TypeFace = (JavaObject?) a [0]; return null; })
-				.Method ("getTypefaceObj", "()Landroid/graphics/Typeface;", (s, a) => P (s).TypefaceObj)
-				.Method ("setTypefaceObj", "(Landroid/graphics/Typeface;)V", (s, a) => { P (s).TypefaceObj = (JavaObject?) a [0]; return null; })
+				.Method ("adjustLineSpace", "(I)V", (s, a) => { AsPage (s).LineSpace = (int) a [0]!; return null; })
+				.Method ("getLineSpaceAdjustment", "()I", (s, a) => AsPage (s).LineSpace)
+				.Method ("getTypeFace", "()Ljava/lang/String;", (s, a) => AsPage (s).TypeFace)
+				.Method ("setTypeFace", "(Ljava/lang/String;)V", (s, a) => { AsPage (s).TypeFace = (JavaObject?) a [0]; return null; })
+				.Method ("getTypefaceObj", "()Landroid/graphics/Typeface;", (s, a) => AsPage (s).TypefaceObj)
+				.Method ("setTypefaceObj", "(Landroid/graphics/Typeface;)V", (s, a) => { AsPage (s).TypefaceObj = (JavaObject?) a [0]; return null; })
 				.Method ("toBitmap", "(I)" + JavaBitmap, (s, a) => Render (s!, (int) a [0]!));
 
 			var service = JavaWorld.Define ("com/pax/gl/page/PaxGLPage", obj);
