@@ -248,9 +248,7 @@ namespace Java.Interop.StandIn {
 
 		public static IntPtr GetMethodId (JavaClass @class, string name, string signature)
 		{
-			var m = @class.FindMethod (name, signature);
-			if (m == null || m.IsStatic)
-				throw Error ("java.lang.NoSuchMethodError", @class.DottedName + "." + name + signature);
+			Resolve (@class, name, signature, false);
 			return methodKeys.GetOrAdd (name + signature, key => {
 				var id = (IntPtr) Interlocked.Increment (ref nextMethodId);
 				methodIds [id] = key;
@@ -271,18 +269,21 @@ namespace Java.Interop.StandIn {
 		{
 			if (self == null)
 				throw Error ("java.lang.NullPointerException", name);
-			var m = self.Class.FindMethod (name, signature);
-			if (m == null || m.IsStatic)
-				throw Error ("java.lang.NoSuchMethodError", self.Class.DottedName + "." + name + signature);
-			return m.Body (self, args);
+			return Resolve (self.Class, name, signature, false).Body (self, args);
 		}
 
 		public static object? InvokeStatic (JavaClass @class, string name, string signature, object?[] args)
 		{
+			return Resolve (@class, name, signature, true).Body (null, args);
+		}
+
+		// The method of that name and signature on the class or its superclasses, static or not as asked.
+		static JavaMethod Resolve (JavaClass @class, string name, string signature, bool isStatic)
+		{
 			var m = @class.FindMethod (name, signature);
-			if (m == null || !m.IsStatic)
+			if (m == null || m.IsStatic != isStatic)
 				throw Error ("java.lang.NoSuchMethodError", @class.DottedName + "." + name + signature);
-			return m.Body (null, args);
+			return m;
 		}
 
 		// Reads the arguments behind a JValue* or JniArgumentValue* (8 bytes each) by the signature's parameter types.
